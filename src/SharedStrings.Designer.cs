@@ -1,6 +1,28 @@
 namespace QuareFen.Localization.Resources {
     public partial class SharedStrings {
         
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("QuareFen.Localization.Resources.SharedStrings", typeof(SharedStrings).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        public static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
         public static string AutoInstallUpdates {
             get {
                 return ResourceManager.GetString("AutoInstallUpdates", resourceCulture);
