@@ -1,4 +1,6 @@
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using Xunit;
 
 namespace QuareFen.Localization.Resources.Tests
@@ -26,6 +28,16 @@ namespace QuareFen.Localization.Resources.Tests
             {
                 SharedStrings.Culture = saved;
             }
+        }
+
+        [Fact]
+        public void EveryPropertyGivesText()
+        {
+            var empty = typeof(SharedStrings).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Where(p => p.PropertyType == typeof(string))
+                .Where(p => string.IsNullOrEmpty((string)p.GetValue(null)))
+                .Select(p => p.Name);
+            Assert.Empty(empty);
         }
     }
 }
