@@ -1,8 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Diagnostics.CodeAnalysis;
-using System.Resources;
-using System.Runtime.CompilerServices;
-
 namespace QuareFen.Localization.Resources
 {
 	public partial class SharedStrings
